@@ -307,7 +307,9 @@ namespace RalmeRa
             ret += "正味量　";
             if (Properties.Settings.Default.addUnit) ret += "  ";
            	ret +=  ",";
-        	ret += "風袋量　　 ";
+        	ret += "区";
+           	ret +=  ",";
+        	ret += "風袋量　";
             if (Properties.Settings.Default.addUnit) ret += "  ";
            	ret +=  ",";
         	ret += "判定";

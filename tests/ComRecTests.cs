@@ -30,10 +30,10 @@ namespace RalmeRa.Tests
             return columns;
         }
 
-        /// <summary>Each title sits above its field: every comma of the title stands above one of the line's.</summary>
+        /// <summary>Each title sits above its field: the title has the line's commas, in the same columns.</summary>
         private static void AssertTitleAbove(string line)
         {
-            Assert.Subset(new HashSet<int>(CommaColumns(line.Substring(1))), new HashSet<int>(CommaColumns(ComRec.get_title())));
+            Assert.Equal(CommaColumns(line.Substring(1)), CommaColumns(ComRec.get_title()));
         }
 
         [Theory]
