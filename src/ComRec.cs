@@ -267,7 +267,11 @@ namespace RalmeRa
                     // The acknowledgement is sent only for device type 1, and only for complete
                     // records.
                     if (_comType == 1) {
-                        serialPort.Write(ack, 0, 5);
+                        // A device that has just left makes the write fail; the silence check
+                        // above then reopens the port.
+                        try {
+                            serialPort.Write(ack, 0, 5);
+                        } catch { }
                     }
 
                     rec_buf_pos = 0;

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Threading;
 using System.Text.RegularExpressions;
 using RalmeRa.Properties;
 using Xunit;
@@ -53,6 +55,35 @@ namespace RalmeRa.Tests
                 string answer;
                 Assert.Equal(acked, scale.Answers.TryTake(out answer, 1500));
                 if (acked) Assert.Equal(Scale.Ack, answer);
+                rec.stop();
+            }
+        }
+
+        [Fact]
+        public void AckToAScaleThatLeftAfterItsRecordKeepsTheReceiverGoing()
+        {
+            Options(false, false, false, false);
+            Settings.Default.ComType = 1;
+            Lines lines = new Lines();
+            Scale scale = new Scale(15);
+            // The scale leaves while the record is handed on, before the acknowledgement is written.
+            ComRec rec = new ComRec(15, "A1", line => {
+                if (line[0] == 'D' && scale != null) {
+                    scale.Dispose();
+                    scale = null;
+                    while (File.Exists("com15")) Thread.Sleep(20);
+                }
+                lines.Add(line);
+            });
+            scale.Send(Scale.Body);
+            Assert.NotNull(lines.Next("D"));
+            using (Scale again = new Scale(15))
+            {
+                string status;
+                do status = lines.Next("S"); while (status != null && !status.EndsWith(" Open COM15    "));
+                Assert.NotNull(status);
+                again.Send(Scale.Body);
+                Assert.NotNull(lines.Next("D"));
                 rec.stop();
             }
         }
