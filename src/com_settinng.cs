@@ -223,6 +223,7 @@ namespace RalmeRa
                 //画面に表示
                 txtFolderName.Text = fld.SelectedPath;
             }
+            fld.Dispose();
         }
 
         /// <summary>
