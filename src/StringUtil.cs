@@ -57,14 +57,13 @@ internal static class StringUtil {
         // The current culture's LCID decides locale-specific mapping rules, so output can differ
         // between machines.
         CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
-        // The destination is pre-filled with spaces to the source length, so the result never
-        // grows; LCMapStringW writes into this string's buffer in place.
-        string destString = new string(' ', str.Length);
-        // The return value is ignored; if the mapping fails the caller receives the space-filled
-        // string unchanged.
-        LCMapStringW(ci.LCID, (uint)flags, str, str.Length, destString, destString.Length);
+        // The destination has room for twice the source length, as a half-width voiced kana takes
+        // two characters; LCMapStringW writes into this string's buffer in place.
+        string destString = new string(' ', str.Length * 2);
+        // The result is the characters written, none if the mapping fails.
+        int length = LCMapStringW(ci.LCID, (uint)flags, str, str.Length, destString, destString.Length);
 
-        return destString;
+        return destString.Substring(0, length);
     }
 
     /// <summary>
