@@ -149,9 +149,7 @@ namespace RalmeRa
             string ret="";
 
             if (Properties.Settings.Default.AddPcTime)  {
-                DateTime dt;
-                dt = DateTime.Now;
-                ret += dt.ToString("yyyy/MM/dd,HH:mm:ss");
+                ret += DateTime.Now.ToString("yyyy/MM/dd,HH:mm:ss");
                 ret +=  ",";
             }
             if (Properties.Settings.Default.AddIdName)  {
