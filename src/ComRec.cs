@@ -268,7 +268,7 @@ namespace RalmeRa
                         // A device that has just left makes the write fail; the silence check
                         // above then reopens the port.
                         try {
-                            serialPort.Write(ack, 0, 5);
+                            serialPort.Write(ack, 0, ack.Length);
                         } catch { }
                     }
 
