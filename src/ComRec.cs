@@ -149,7 +149,7 @@ namespace RalmeRa
             string ret="";
 
             if (Properties.Settings.Default.AddPcTime)  {
-                ret += DateTime.Now.ToString("yyyy/MM/dd,HH:mm:ss");
+                ret += get_datetime_string();
                 ret +=  ",";
             }
             if (Properties.Settings.Default.AddIdName)  {
